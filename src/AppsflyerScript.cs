@@ -9,10 +9,9 @@ public class AppsflyerScript : MonoBehaviour
         // Keeps the game updating while it is not in focus.
         Application.runInBackground = true;
         AppsFlyer.setIsDebug(false);
-        string gameP = LuaToCSFunction.GetGamePackageName();
         AppsFlyer.init("YOUR_APPSFLYER_DEV_KEY");
         // The app ID is the game's package name, read at runtime rather than hard-coded.
-        AppsFlyer.setAppID(gameP);
+        AppsFlyer.setAppID(LuaToCSFunction.GetGamePackageName());
         // Conversion data callbacks go to the GameObject named "StartUp", so that object must
         // exist.
         AppsFlyer.loadConversionData("StartUp");
